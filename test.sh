@@ -1,5 +1,5 @@
 #!/bin/bash
-dotnet build stubs >/dev/null || exit 1
+build=$(dotnet build stubs) || { echo "$build"; echo "0 passed, 1 failed"; exit 1; }
 address=$(grep -o 'http://[^"]*' src/App.config)
 mono stubs/bin/Debug/net48/Service2.exe "$address" & service=$!
 for try in $(seq 10); do

@@ -1,5 +1,4 @@
 // Stand-in for the book order service: sends back the order it received.
-using System;
 using System.ServiceModel;
 using ConsoleApplication18.UseMCRefMC;
 class Service2 : IService2
