@@ -1,5 +1,6 @@
 // Stand-in for the book order service: sends back the order it received.
 using System.ServiceModel;
+using System.Threading;
 using ConsoleApplication18.UseMCRefMC;
 class Service2 : IService2
 {
@@ -13,6 +14,6 @@ class Service2 : IService2
 		ServiceHost host = new ServiceHost(typeof(Service2));
 		host.AddServiceEndpoint(typeof(IService2), new BasicHttpBinding(), args[0]);
 		host.Open();
-		System.Threading.Thread.Sleep(-1);
+		Thread.Sleep(Timeout.Infinite);
 	}
 }
